@@ -11,7 +11,7 @@ namespace DordeTix
         /// <summary>
         /// The caller picks the icon, but there is always a single OK button.
         /// </summary>
-        static public void ShowMessage(string content, string title, System.Windows.Forms.MessageBoxIcon icon)
+        static public void ShowMessage(string content, string title, MessageBoxIcon icon)
         {
             MessageBox.Show(content, title, MessageBoxButtons.OK, icon);
         }
